@@ -324,8 +324,8 @@ namespace 通用
             while (cjs < kssl)
             {
                 mmm = cjs;
-                neirong = 单组合文章(neirongGZ, string.Empty, cjs);
-                biaoti = 单组合文章(biaotiGZ, string.Empty, cjs);
+                neirong = 单组合文章(neirongGZ, "内容", cjs);
+                biaoti = 单组合文章(biaotiGZ, "标题", cjs);
 
                 if (checkBox所有文章.Checked)
                 {
