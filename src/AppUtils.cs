@@ -100,7 +100,7 @@ namespace 通用
 
         public static string 删除尾端空行(string 文本)
         {
-            return 文本.TrimEnd('\r', '\n');
+            return 文本.TrimEnd();
         }
 
         public static string 取当前详细时间()

@@ -494,7 +494,7 @@ namespace 通用
                         {
                             if (标题或内容 == "标题")
                             {
-                                if (!AppUtils.寻找文本(内容规则, zhuang0)) //切换
+                                if (!AppUtils.寻找文本(内容规则, "<" + 开始符 + "=>" + 组合规则 + "=>")) //切换
                                 {
                                     int 行数 = listView.SelectedItems[0].Index + 1; ;
                                     if (行数 >= listView.Items.Count) { return string.Empty; }

@@ -94,6 +94,19 @@ namespace 通用
             return null;
         }
 
+        //按导入素材的样子加一行素材
+        public void 加素材(string 列表名, string 标题, string 内容 = null)
+        {
+            ListView 列表 = 控件<ListView>("listView_" + 列表名);
+            ListViewItem 行 = new ListViewItem((列表.Items.Count + 1).ToString());
+            行.SubItems.Add(标题);
+            if (内容 != null)
+            {
+                行.SubItems.Add(内容);
+            }
+            列表.Items.Add(行);
+        }
+
         public object 字段值(string 名字)
         {
             return 字段(窗口, 名字);
