@@ -74,7 +74,7 @@ namespace 通用
                 ((RadioButton)切换.Controls["radioButton随机切换"]).Checked = true;
                 点(切换, "button添加");
                 Assert.Equal("<开始内容素材切换=>内容1=>随机切换结束内容素材切换>\r\n", t.窗口.textBox_内容切换规则.Text);
-                Assert.Empty(Application.OpenForms.OfType<Form>().Where(f => !(f is 启动窗口 || f is 激活窗口)));
+                Assert.DoesNotContain(Application.OpenForms.OfType<Form>(), f => !(f is 启动窗口 || f is 激活窗口));
             }
         }
 
