@@ -278,7 +278,11 @@ namespace 通用
             }
 
             //开始执行组合
-
+            if (tt != null && tt.IsAlive)
+            {
+                MessageBox.Show("正在组合文章,请先停止组合!", "提示!");
+                return;
+            }
 
             //控制首次从第一行开始取数据
             内容初始化第一行();
@@ -313,7 +317,7 @@ namespace 通用
             }
             else
             {
-                kuozhanming = ".docx";
+                kuozhanming = ".doc";
             }
             if (this.checkBox所有文章.Checked)
             {
@@ -324,8 +328,9 @@ namespace 通用
             while (cjs < kssl)
             {
                 mmm = cjs;
-                neirong = 单组合文章(neirongGZ, "内容", cjs);
-                biaoti = 单组合文章(biaotiGZ, "标题", cjs);
+                //在窗口线程上切换素材
+                neirong = (string)Invoke(new Func<string, string, int, string>(单组合文章), neirongGZ, "内容", cjs);
+                biaoti = (string)Invoke(new Func<string, string, int, string>(单组合文章), biaotiGZ, "标题", cjs);
 
                 if (checkBox所有文章.Checked)
                 {
@@ -366,7 +371,7 @@ namespace 通用
                 }
                 if (mmm != cjs)
                 {
-                    加入日志(string.Format("进度:{0}/{1}->成功组合文章标题:{2}", cjs, kssl, biaoti));
+                    Invoke(new Action<string>(加入日志), string.Format("进度:{0}/{1}->成功组合文章标题:{2}", cjs, kssl, biaoti));
                 }
             }
 
@@ -381,7 +386,7 @@ namespace 通用
                     AppUtils.写入文件(所有的文章, wenzhang);
                 }
             }
-            加入日志("已成功组合所有文章!");
+            Invoke(new Action<string>(加入日志), "已成功组合所有文章!");
             MessageBox.Show("已成功组合所有文章!", "提示!");
         }
         private void 保存为word(string html代码, string 保存路径)
@@ -471,7 +476,7 @@ namespace 通用
                     if (AppUtils.寻找文本(内容切换, 组合规则 + "=>随机切换"))
                     {
                         int 随机 = AppUtils.GetRandNum(0, listView.Items.Count - 1);
-                        while (随机 == listView.SelectedItems[0].Index)
+                        while (随机 == listView.SelectedItems[0].Index && listView.Items.Count > 1)
                         {
                             随机 = AppUtils.GetRandNum(0, listView.Items.Count - 1);
                         }
@@ -847,7 +852,7 @@ namespace 通用
                 foreach (string file in files)
                 {
                     zhuangtai = AppUtils.读入文件(file);
-                    zhuangtai = zhuangtai.Replace("｜", "|").Replace("|；", "|;").Replace("【", "]").Replace("]", "】");
+                    zhuangtai = zhuangtai.Replace("｜", "|").Replace("|；", "|;").Replace("[", "【").Replace("]", "】");
 
                     if (tabControl_内容.SelectedTab.Text.IndexOf("关键词") != -1)
                     {
@@ -1038,11 +1043,13 @@ namespace 通用
                 MessageBox.Show("文件名没有改变,无需修改!", "提示!");
                 return;
             }
-            if (File.Exists(AppUtils.qu_mulu() + "脚本目录/" + this.label备用脚本名称.Text + ".jbnr"))
-            {
-                File.Delete(AppUtils.qu_mulu() + "脚本目录/" + this.label备用脚本名称.Text + ".jbnr");
-            }
+            string 原脚本 = AppUtils.qu_mulu() + "脚本目录/" + this.label备用脚本名称.Text + ".jbnr";
             保存脚本();
+            if (this.label备用脚本名称.Text != this.textBox脚本名称.Text) { return; } //没有保存,保留原脚本
+            if (File.Exists(原脚本))
+            {
+                File.Delete(原脚本);
+            }
             加入日志("修改脚本名称成功");
         }
 
@@ -1707,8 +1714,8 @@ namespace 通用
             //预览文章
             内容初始化第一行();
 
-            string biao = 单组合文章(this.textBox内容规则.Text, "内容", 1);
-            string ti = 单组合文章(this.textBox标题规则.Text.Replace("\r\n", string.Empty), "标题", 1);
+            string biao = 单组合文章(this.textBox内容规则.Text, "内容", 0);
+            string ti = 单组合文章(this.textBox标题规则.Text.Replace("\r\n", string.Empty), "标题", 0);
             if (!AppUtils.寻找文本(biao, "<p>")) { biao = biao.Replace("\r\n", "<br>").Replace(" ", "&nbsp;"); }
             ti = "<meta charset=utf-8><H3 style='text-align:center;margin-bottom:10px;'>" + ti + "</H3>";
 

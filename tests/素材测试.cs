@@ -1,5 +1,6 @@
 using System;
 using System.IO;
+using System.Linq;
 using System.Windows.Forms;
 using Xunit;
 
@@ -45,6 +46,13 @@ namespace 通用
                 Assert.Empty(列表.Items);
                 t.调用("button删除选中_Click", null, EventArgs.Empty);
                 Assert.Contains("提示！您当前未选中任何条目！", t.消息);
+
+                //半角方括号换成全角,全角的保持不变
+                File.WriteAllText(文件, "[苹果]\r\n【香蕉】\r\n");
+                t.控件<TabControl>("tabControl_内容").SelectedIndex = 0;
+                t.文件 = 文件;
+                t.调用("button导入素材_Click", null, EventArgs.Empty);
+                Assert.Equal(new[] { "【苹果】", "【香蕉】" }, t.控件<ListView>("listView_关键词1").Items.Cast<ListViewItem>().Select(i => i.SubItems[1].Text));
             }
         }
     }

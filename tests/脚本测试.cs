@@ -70,6 +70,15 @@ namespace 通用
                 Assert.False(File.Exists(路径));
                 Assert.True(File.Exists(新路径));
                 Assert.EndsWith("修改脚本名称成功", t.控件<TextBox>("textBox运行日志").Text);
+
+                //改成已有的脚本名又不覆盖时,原脚本保留
+                File.WriteAllText(路径, "已有的脚本");
+                t.控件<TextBox>("textBox脚本名称").Text = "测试脚本";
+                t.回答 = DialogResult.No;
+                t.调用("button修改脚本名_Click", null, EventArgs.Empty);
+                Assert.True(File.Exists(新路径));
+                Assert.Equal("已有的脚本", File.ReadAllText(路径));
+                Assert.EndsWith("取消保存脚本", t.控件<TextBox>("textBox运行日志").Text);
             }
         }
     }
