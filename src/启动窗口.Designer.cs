@@ -252,7 +252,7 @@ namespace 通用
             this.label_联系我们.Size = new System.Drawing.Size(65, 20);
             this.label_联系我们.TabIndex = 4;
             this.label_联系我们.Text = "联系我们";
-            this.label_联系我们.Click += new System.EventHandler(this.label1_Click);
+            this.label_联系我们.Click += new System.EventHandler(this.label_联系我们_Click);
             this.label_联系我们.MouseEnter += new System.EventHandler(this.label_联系我们_MouseEnter);
             this.label_联系我们.MouseLeave += new System.EventHandler(this.label_联系我们_MouseLeave);
             // 
@@ -1512,7 +1512,7 @@ namespace 通用
             // 
             this.timer_计算规则选中位置.Enabled = true;
             this.timer_计算规则选中位置.Interval = 1000;
-            this.timer_计算规则选中位置.Tick += new System.EventHandler(this.timer1_Tick);
+            this.timer_计算规则选中位置.Tick += new System.EventHandler(this.timer_计算规则选中位置_Tick);
             // 
             // 启动窗口
             // 
@@ -1529,7 +1529,7 @@ namespace 通用
             this.Name = "启动窗口";
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
             this.Text = "批量文章组合工具";
-            this.Load += new System.EventHandler(this.Form1_Load);
+            this.Load += new System.EventHandler(this.启动窗口_Load);
             this.panel_title.ResumeLayout(false);
             this.panel_title.PerformLayout();
             ((System.ComponentModel.ISupportInitialize)(this.pictureBox_最小化)).EndInit();

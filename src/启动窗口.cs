@@ -43,7 +43,7 @@ namespace 通用
         #endregion
 
 
-        private void Form1_Load(object sender, EventArgs e) //程序启动的时候运行
+        private void 启动窗口_Load(object sender, EventArgs e) //程序启动的时候运行
         {
             AppUtils.软件初始化(this);
             AppUtils.创建文件夹(AppUtils.qu_mulu() + "config");
@@ -91,7 +91,7 @@ namespace 通用
             this.pictureBox_close.BackColor = Color.FromArgb(54, 108, 179);
         }
 
-        private void label1_Click(object sender, EventArgs e) //联系我们
+        private void label_联系我们_Click(object sender, EventArgs e) //联系我们
         {
             MessageBox.Show(WeChatContact.GetContactText(), "联系我们！");
 
@@ -1728,7 +1728,7 @@ namespace 通用
             预览文章a.Show();
         }
 
-        private void timer1_Tick(object sender, EventArgs e)
+        private void timer_计算规则选中位置_Tick(object sender, EventArgs e)
         {
         }
         private void textBox标题规则_KeyUp(object sender, KeyEventArgs e)

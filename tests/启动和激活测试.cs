@@ -58,7 +58,7 @@ namespace 通用
         {
             using (测试窗口 t = new 测试窗口())
             {
-                t.调用("label1_Click", null, EventArgs.Empty);
+                t.调用("label_联系我们_Click", null, EventArgs.Empty);
                 Assert.Equal("联系我们！微信:批量文章组合工具客服", t.消息.Last());
             }
         }
