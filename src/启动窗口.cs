@@ -22,7 +22,6 @@ namespace 通用
         public const int HTCAPTION = 0x0002;
         #endregion
         System.Threading.Thread tt;
-        int zpd;
         public int 标题规则选中位置;
         public int 内容规则选中位置;
         public 启动窗口()
@@ -292,7 +291,6 @@ namespace 通用
 
         private void 组合文章()
         {
-            zpd = 0;
             #region 设置保存
 
             int kssl = int.Parse(this.textBox组合数量.Text);
@@ -324,10 +322,10 @@ namespace 通用
                 wenzhang = bccwz + AppUtils.取当前详细时间() + kuozhanming;
             }
             #endregion
-            int mmm = 0;
+            int 上轮计数 = 0;
             while (cjs < kssl)
             {
-                mmm = cjs;
+                上轮计数 = cjs;
                 //在窗口线程上切换素材
                 neirong = (string)Invoke(new Func<string, string, int, string>(单组合文章), neirongGZ, "内容", cjs);
                 biaoti = (string)Invoke(new Func<string, string, int, string>(单组合文章), biaotiGZ, "标题", cjs);
@@ -369,7 +367,7 @@ namespace 通用
                     }
                     cjs++;
                 }
-                if (mmm != cjs)
+                if (上轮计数 != cjs)
                 {
                     Invoke(new Action<string>(加入日志), string.Format("进度:{0}/{1}->成功组合文章标题:{2}", cjs, kssl, biaoti));
                 }
@@ -501,7 +499,7 @@ namespace 通用
                             {
                                 if (!AppUtils.寻找文本(内容规则, "<" + 开始符 + "=>" + 组合规则 + "=>")) //切换
                                 {
-                                    int 行数 = listView.SelectedItems[0].Index + 1; ;
+                                    int 行数 = listView.SelectedItems[0].Index + 1;
                                     if (行数 >= listView.Items.Count) { return string.Empty; }
                                     if (listView.SelectedItems.Count > 0)
                                     {
