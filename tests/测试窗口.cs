@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.Diagnostics;
 using System.IO;
 using System.Linq;
+using System.Net.Sockets;
 using System.Reflection;
 using System.Runtime.CompilerServices;
 using System.Threading;
@@ -19,7 +20,19 @@ namespace 通用
         public 服务器替身()
         {
             进程 = Process.Start(new ProcessStartInfo("python3", "\"" + Path.Combine(Path.GetDirectoryName(源文件()), "..", "stubs", "服务器.py") + "\"") { UseShellExecute = false });
-            Thread.Sleep(1000);
+            //等替身开始监听,最多十秒
+            for (int i = 0; i < 100; i++)
+            {
+                try
+                {
+                    new TcpClient("127.0.0.1", 8090).Close();
+                    break;
+                }
+                catch (SocketException)
+                {
+                    Thread.Sleep(100);
+                }
+            }
         }
 
         static string 源文件([CallerFilePath] string 路径 = "")
