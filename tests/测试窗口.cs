@@ -88,6 +88,8 @@ namespace 通用
                 }
                 else if (窗体.GetType().Name == "DialogForm" && 字段(窗体, "owner") is FileDialog 对话框)
                 {
+                    //给的是完整路径:不查 Mono 记在 ~/.mono/mwf_config 里的上次目录,它若已删掉,消息框会在这个计时器里等着没人答
+                    对话框.CheckPathExists = false;
                     ((ComboBox)字段(对话框, "fileNameComboBox")).Text = 文件;
                     ((Button)字段(对话框, "openSaveButton")).PerformClick();
                 }
